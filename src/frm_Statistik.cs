@@ -28,18 +28,32 @@ namespace Statistik
                 sr.Close();
 
                 // Only tabs separate values; Double.Parse uses the current culture and throws on
-                // any token that is not a number.
-                Double_Messwerte = Array.ConvertAll(Messwerte_Text.Split(new string[] {"\t" }, StringSplitOptions.RemoveEmptyEntries), Double.Parse); //Einzelne Messwerte werden anhand Tabulatorabstand gesucht.
+                // any token that is not a number, which is reported as an unsuitable file.
+                try
+                {
+                    Double_Messwerte = Array.ConvertAll(Messwerte_Text.Split(new string[] {"\t" }, StringSplitOptions.RemoveEmptyEntries), Double.Parse); //Einzelne Messwerte werden anhand Tabulatorabstand gesucht.
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("Bitte eine geeignete Datei angeben!", "Fehler beim Einlesen");
+                    return;
+                }
                 // Es wird aus einer Zeichenkette ein Double-Array erzeugt!
 
                 N_Stelle = Double_Messwerte.Length;
-                // An empty file leaves no values, and Min then throws.
+                // An empty file leaves no values and is reported as an unsuitable file.
+                if (N_Stelle == 0)
+                {
+                    MessageBox.Show("Bitte eine geeignete Datei angeben!", "Fehler beim Einlesen");
+                    return;
+                }
                 MIN_Stelle = Double_Messwerte.Min();
                 MAX_Stelle = Double_Messwerte.Max();
                 MW_Stelle = Double_Messwerte.Average();
                 MWT_Stelle = median(Double_Messwerte);
                 SA_Stelle = stdabw(Double_Messwerte);
 
+                lstbx_Messwerte.Items.Clear();
                 for (int i = 0; i < Double_Messwerte.Length; i++) lstbx_Messwerte.Items.Add("\t" + Double_Messwerte[i].ToString("0.000")); // Eingelesene Messwerten werden gelistet.
 
                 lbl_Ausgabe_Anzahl.Text = N_Stelle.ToString("0");
