@@ -56,23 +56,14 @@ namespace Statistik.Tests
         }
 
         [Theory]
+        [InlineData(null)] // Dialog abgebrochen
         [InlineData("1\t2\n3\t4")] // Werte auf getrennten Zeilen
         [InlineData("")]
-        public void Analyse_UngeeigneteDatei_ZeigtMeldung_ErgebnisseBleibenLeer(string Messwerte)
+        public void AbbrechenOderUngeeigneteDatei_ZeigtMeldung_ErgebnisseBleibenLeer(string Messwerte)
         {
             using (frm_Statistik frm = new frm_Statistik())
             {
                 Assert.Equal("Fehler beim Einlesen", Analysiere(frm, Messwerte));
-                Assert.All(Ergebnisse(frm), Text => Assert.Equal("", Text));
-            }
-        }
-
-        [Fact]
-        public void Abbrechen_ZeigtMeldung_ErgebnisseBleibenLeer()
-        {
-            using (frm_Statistik frm = new frm_Statistik())
-            {
-                Assert.Equal("Fehler beim Einlesen", Analysiere(frm, null));
                 Assert.All(Ergebnisse(frm), Text => Assert.Equal("", Text));
             }
         }
