@@ -69,19 +69,18 @@ namespace Statistik
         private double median(double[] Dbl_Messwerte) //Methode Median
         {
             double ms;//Falls es hilft:  x_0.5 = x_n/2,     falls n ungerade x_0.5 = (x_n/2 + x_(n/2+1))/2,       falls n gerade
-            double[] Dbl_Messwerte_Sort = Dbl_Messwerte;
             // Sorts the caller's array in place, so the values listed afterwards appear in
             // ascending order.
-            Array.Sort(Dbl_Messwerte_Sort);
-            if( Dbl_Messwerte_Sort.Length % 2 != 0) //Überprüfung ob Datenunfang gerade oder ungerade ist.
+            Array.Sort(Dbl_Messwerte);
+            if( Dbl_Messwerte.Length % 2 != 0) //Überprüfung ob Datenunfang gerade oder ungerade ist.
             {
                 // Odd count: the middle index, e.g. length 5 gives index 2.
-                ms = Dbl_Messwerte_Sort[Dbl_Messwerte_Sort.Length / 2];
+                ms = Dbl_Messwerte[Dbl_Messwerte.Length / 2];
             }
             else
             {
                 // Even count: mean of the two middle values, e.g. 1,2,3,4 gives (2+3)/2 = 2.5.
-                ms = (Dbl_Messwerte_Sort[Dbl_Messwerte_Sort.Length / 2 - 1] + Dbl_Messwerte_Sort[Dbl_Messwerte_Sort.Length / 2]) / 2;
+                ms = (Dbl_Messwerte[Dbl_Messwerte.Length / 2 - 1] + Dbl_Messwerte[Dbl_Messwerte.Length / 2]) / 2;
             }
             return ms;
         }
