@@ -89,15 +89,13 @@ namespace Statistik
             int n = Dbl_Messwerte.Length;//Anzahl an Messwerte finden
             double mtw = Dbl_Messwerte.Average();//Mittelwert ermitteln
             double Var, s = 0;//Methode stdabw
-            double SA;
             for (int i = 0; i < Dbl_Messwerte.Length; i++)
             {
                 s += Math.Pow(Dbl_Messwerte[i] - mtw, 2);
             }
             // Divides by n, not n-1: values 2 and 4 give mean 3, Var 1, SA 1.
             Var = s / n;
-            SA = Math.Sqrt(Var);
-            return SA;
+            return Math.Sqrt(Var);
         }
     }
 }
